@@ -1,0 +1,18 @@
+using UnityEngine;
+public class foodadd : MonoBehaviour
+{
+    void OnTriggerEnter2D()
+    {
+        Debug.Log("Enter");
+        // Repeats every second until mouse release, adding five per tick with no upper limit.
+        InvokeRepeating("ReduceHealth", 0f, 1f);
+    }
+    void ReduceHealth()
+    {
+        food.health = food.health + 5;
+    }
+    private void OnMouseUp()
+    {
+        CancelInvoke();
+    }
+}
