@@ -1,6 +1,4 @@
-// Example host in the Unity engine's place: builds the scene and runs README's commands.
-using System;
-using System.Linq;
+// Example host in the Unity engine's place: runs README's commands.
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
@@ -22,8 +20,7 @@ var drag = apple.AddComponent<Draganddrop>();
 apple.AddComponent<foodadd>();
 var gui = new GameObject("gui");
 gui.AddComponent<TestGUI>();
-var scene = new[] { pet, health, hunger, heart, apple, gui };
-var scripts = scene.SelectMany(o => o.components.OfType<MonoBehaviour>()).ToArray();
+var scripts = new[] { pet, health, hunger, heart, apple, gui }.SelectMany(o => o.components.OfType<MonoBehaviour>()).ToArray();
 foreach (var script in scripts) script.SendMessage("Start");
 
 string line;
@@ -44,7 +41,7 @@ while ((line = Console.ReadLine()) != null)
             var pointer = new PointerEventData { position = new(float.Parse(words[1]), float.Parse(words[2])) };
             drag.OnBeginDrag(pointer);
             drag.OnDrag(pointer);
-            drag.OnEndDrag(pointer);
+            foreach (var handler in apple.components.OfType<IEndDragHandler>()) handler.OnEndDrag(pointer);
             Console.WriteLine($"apple at {apple.transform.position.X} {apple.transform.position.Y}");
             break;
         case "OnMouseDown" or "OnMouseUp" or "OnTriggerEnter2D":

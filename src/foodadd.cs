@@ -1,9 +1,11 @@
 using UnityEngine;
-public class foodadd : MonoBehaviour
+using UnityEngine.EventSystems;
+public class foodadd : MonoBehaviour, IEndDragHandler
 {
     void OnTriggerEnter2D()
     {
         Debug.Log("Enter");
+        CancelInvoke();
         // Repeats every second until mouse release, adding five per tick with no upper limit.
         InvokeRepeating("ReduceHealth", 0f, 1f);
     }
@@ -12,6 +14,10 @@ public class foodadd : MonoBehaviour
         food.health = food.health + 5;
     }
     private void OnMouseUp()
+    {
+        CancelInvoke();
+    }
+    public void OnEndDrag(PointerEventData eventData)
     {
         CancelInvoke();
     }

@@ -1,7 +1,4 @@
-// Stand-in for the Unity engine, which can't run here: only the members that src/ and example/ call.
-using System;
-using System.Collections.Generic;
-using System.Linq;
+// Stand-in for the Unity engine, which can't run here: only the members that are called.
 using System.Numerics;
 using System.Reflection;
 
@@ -46,7 +43,7 @@ namespace UnityEngine
         public void CancelInvoke() => invokes.Clear();
         public void SendMessage(string methodName) =>
             GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)?.Invoke(this, null);
-        // Calls what is due; the host moves Time.time on in whole seconds.
+        // The host's tick, in whole seconds.
         public void RunDueInvokes()
         {
             foreach (var (methodName, start, repeatRate) in invokes.ToArray())
@@ -62,7 +59,6 @@ namespace UnityEngine
         public static bool Button(Rect position, string text) => text == click;
     }
 
-    // Stands in for the Java plug-in and the phone.
     public class AndroidJavaObject(string className)
     {
         public void CallStatic(string methodName, params object[] args) =>

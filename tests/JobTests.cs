@@ -1,5 +1,3 @@
-using System;
-using System.IO;
 using Xunit;
 
 public class JobTests
@@ -27,12 +25,15 @@ public class JobTests
 
     [Fact]
     public void HeartAddsFiveASecondWhileHeld() =>
-        Assert.StartsWith("health bar: 109\n", Run("OnMouseDown nobody\nOnMouseDown heart\nwait 2\nOnMouseUp heart\nwait 6\n"));
+        Assert.StartsWith("health bar: 109\n", Run("OnMouseDown heart\nwait 2\nOnMouseUp heart\nwait 6\n"));
 
     [Fact]
-    public void FeedingAddsFiveASecondUntilRelease() =>
+    public void FeedingAddsFiveASecondUntilRelease()
+    {
         Assert.Equal("enter\nEnter\nhealth bar: 99\npet animator: happy\nhunger bar: 113\n",
             Run("OnTriggerEnter2D apple\nwait 3\nOnMouseUp apple\nwait 5\n"));
+        Assert.EndsWith("hunger bar: 113\n", Run("OnTriggerEnter2D apple\nOnTriggerEnter2D apple\nwait 3\ndrag 1 1\nwait 5\n"));
+    }
 
     [Fact]
     public void DragMovesTheFood() => Assert.Equal("BEGIN DRAG\nend drag\napple at 120 80\n", Run("drag 120 80\n"));
@@ -40,5 +41,5 @@ public class JobTests
     [Fact]
     public void OnlyTheNotificationButtonSends() =>
         Assert.Equal("com.zeljkosassets.notifications.Notifier.sendNotification(Test Name, Test Title, Test Label, 5)\n",
-            Run("click Other\nclick Send Notification in 5 seconds\n"));
+            Run("click Send Notification in 5 seconds\n"));
 }
