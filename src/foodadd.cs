@@ -7,9 +7,9 @@ public class foodadd : MonoBehaviour, IEndDragHandler
         Debug.Log("Enter");
         CancelInvoke();
         // Repeats every second until mouse release, adding five per tick with no upper limit.
-        InvokeRepeating("ReduceHealth", 0f, 1f);
+        InvokeRepeating("AddHealth", 0f, 1f);
     }
-    void ReduceHealth()
+    void AddHealth()
     {
         food.health = food.health + 5;
     }

@@ -4,9 +4,9 @@ public class hurtplayer : MonoBehaviour
     void OnMouseDown()
     {
         // Holding the click refills five per second, and nothing stops it going past 100.
-        InvokeRepeating("ReduceHealth", 0f, 1f);
+        InvokeRepeating("AddHealth", 0f, 1f);
     }
-    void ReduceHealth()
+    void AddHealth()
     {
         PlayerManager.health = PlayerManager.health + 5;
     }
