@@ -6,7 +6,7 @@ public class foodadd : MonoBehaviour, IEndDragHandler
     {
         Debug.Log("Enter");
         CancelInvoke();
-        // Repeats every second until mouse release, adding five per tick with no upper limit.
+        // Repeats every second until released, adding five per tick with no upper limit.
         InvokeRepeating("AddHealth", 0f, 1f);
     }
     void AddHealth()
