@@ -39,7 +39,7 @@ public class JobTests
     public void DragMovesTheFood() => Assert.Equal("BEGIN DRAG\nend drag\napple at 120 80\n", Run("drag 120 80\n"));
 
     [Fact]
-    public void OnlyTheNotificationButtonSends() =>
+    public void TheNotificationButtonSends() =>
         Assert.Equal("com.zeljkosassets.notifications.Notifier.sendNotification(Test Name, Test Title, Test Label, 5)\n",
             Run("click Send Notification in 5 seconds\n"));
 }
